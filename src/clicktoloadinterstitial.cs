@@ -4,7 +4,7 @@ public class clicktoloadinterstitial : UnityEngine.MonoBehaviour {
 
     private void Start() {
         // Fetched at scene start so the ad is ready before show.
-        AdmobMIRETRA_Interstitial interstitial = AdmobMIRETRA_Interstitial._get();
+        AdmobMIRETRA_Interstitial._get();
     }
 
     public void show() {
